@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace VRStudio
+{
+    public class SelectableObject : MonoBehaviour
+    {
+    }
+}
